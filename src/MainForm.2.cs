@@ -137,6 +137,30 @@ namespace Auto_Tweaking_Utility_2
             });
         }
 
+        private async void Button_AMD_DisableVSync_Click(object sender, EventArgs e)
+        {
+            await Task.Run(() =>
+            {
+                Auto_Tweaking_Utility_2.AMD.Tweaks.SetValue("VSyncControl", "", "", "", "", new byte[2]
+                {
+                    (byte) 48,
+                    (byte) 0
+                }, "", new byte[2]
+                {
+                    (byte) 49,
+                    (byte) 0
+                }, "3000", RegistryValueKind.Binary, true, Auto_Tweaking_Utility_2.Language.Language.A093, Auto_Tweaking_Utility_2.Language.Language.A094, Auto_Tweaking_Utility_2.Language.Language.A095, Language.Language.A096);
+            });
+        }
+
+        private async void Button_AMD_EnableAntiLag_Click(object sender, EventArgs e)
+        {
+            await Task.Run(() =>
+            {
+                Auto_Tweaking_Utility_2.AMD.Tweaks.SetValue("KMD_DeLagEnabled", "", "", "", "1", new byte[1], "0", new byte[1], "1", RegistryValueKind.DWord, false, Auto_Tweaking_Utility_2.Language.Language.A097, Auto_Tweaking_Utility_2.Language.Language.A098, Auto_Tweaking_Utility_2.Language.Language.A099, Language.Language.A100);
+            });
+        }
+
         private async void Button_AMD_DisableThermalAutothrottling_Click(object sender, EventArgs e)
         {
             await Task.Run(() =>
@@ -376,6 +400,26 @@ namespace Auto_Tweaking_Utility_2
         private async void Button_Recommended_Storage_ApplyNVMETweaks_Click(object sender, EventArgs e)
         {
             await Task.Run(() => Auto_Tweaking_Utility_2.Storage.Tweaks.NVME());
+        }
+
+        private async void Button_NVIDIA_Basic_Click(object sender, EventArgs e)
+        {
+            await Task.Run(() => Auto_Tweaking_Utility_2.NIP.Import_Profiles.Basic());
+        }
+
+        private async void Button_NVIDIA_LowLatency_Click(object sender, EventArgs e)
+        {
+            await Task.Run(() => Auto_Tweaking_Utility_2.NIP.Import_Profiles.Low_Latency());
+        }
+
+        private async void Button_NVIDIA_EnableUnrestrictedClockPolicy_Click(object sender, EventArgs e)
+        {
+            await Task.Run(() => Auto_Tweaking_Utility_2.NVIDIA.Tweaks.Unrestricted_Clock_Policy());
+        }
+
+        private async void Button_NVIDIA_DeleteTheOldNVIDIAProfile_Click(object sender, EventArgs e)
+        {
+            await Task.Run(() => Auto_Tweaking_Utility_2.NVIDIA.Tweaks.DeleteOldProfile());
         }
 
         private async void Button_NVIDIA_ApplyDWORDs_Click(object sender, EventArgs e)

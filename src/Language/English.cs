@@ -6,7 +6,7 @@ namespace Auto_Tweaking_Utility_2.Language
     /// <summary>
     /// Static table of every English UI string, one public static field per key. The fields are
     /// plain static fields, not constants, so they are filled in when the type first initializes.
-    /// A066 and A084 read Properties.Resources.Version at that moment, so that resource has to be
+    /// A066 and A084 read Resources.Version at that moment, so that resource has to be
     /// loadable before any string here is touched. Key numbers are not contiguous, and callers
     /// refer to each field by its exact name.
     /// </summary>
@@ -89,7 +89,7 @@ namespace Auto_Tweaking_Utility_2.Language
         /// Read once during type initialization, so the version shown is fixed for the life of the
         /// process. The "\r\n" puts the version on its own line beneath the product name.
         /// </summary>
-        public static string A066 = "Auto Tweaking Utility 2" + "\r\n" + "Version " + Properties.Resources.Version + "";
+        public static string A066 = "Auto Tweaking Utility 2" + "\r\n" + "Version " + Resources.Version + "";
         public static string A067 = "License: Free";
         public static string A068 = "English";
         public static string A069 = "Select English as the language of Auto Tweaking Utility 2";
@@ -112,7 +112,7 @@ namespace Auto_Tweaking_Utility_2.Language
         /// <summary>
         /// Same version source as A066, but on a single line with a "v" prefix and no line break.
         /// </summary>
-        public static string A084 = "Auto Tweaking Utility 2 v" + Properties.Resources.Version + "";
+        public static string A084 = "Auto Tweaking Utility 2 v" + Resources.Version + "";
         public static string A085 = "Powered by NVIDIA Profile Inspector";
         /// <summary>
         /// Plain product name with no version, used where the version is not wanted.

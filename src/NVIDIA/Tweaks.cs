@@ -56,6 +56,36 @@ namespace Auto_Tweaking_Utility_2.NVIDIA
         }
 
         /// <summary>
+        /// Deletes the driver's stored profile database files, nvdrsdb0.bin and nvdrsdb1.bin, from
+        /// ProgramData\NVIDIA Corporation\Drs, whichever of the two are present. If neither is
+        /// there, nothing is deleted and an error is shown.
+        /// </summary>
+        public static void DeleteOldProfile()
+        {
+            // System.IO is written out because this file does not import it. Path.Combine keeps
+            // the separator right for the running platform.
+            string drs = System.IO.Path.Combine(Environment.GetEnvironmentVariable("ProgramData"), "NVIDIA Corporation", "Drs");
+            string nvdrsdb0 = System.IO.Path.Combine(drs, "nvdrsdb0.bin");
+            string nvdrsdb1 = System.IO.Path.Combine(drs, "nvdrsdb1.bin");
+
+            if (!System.IO.File.Exists(nvdrsdb0) && !System.IO.File.Exists(nvdrsdb1))
+            {
+                MessageBox.Show(Language.Language.A173, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (System.IO.File.Exists(nvdrsdb0))
+            {
+                System.IO.File.Delete(nvdrsdb0);
+            }
+            if (System.IO.File.Exists(nvdrsdb1))
+            {
+                System.IO.File.Delete(nvdrsdb1);
+            }
+            MessageBox.Show(Language.Language.A172, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
         /// Acts as a toggle. DisableOverclockedPstates is one of the values written below, so its
         /// presence marks the set as already applied. In that case the user is asked whether to
         /// remove every value again. If the marker is absent, the full set is written.

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Auto_Tweaking_Utility_2;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Tests
+{
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<App> { }
+
+    /// <summary>
+    /// The running program, started through its own entry point on a UI thread of its own; every
+    /// test drives the one window it opens. tests/run.sh gives the run its own registry, home,
+    /// host-state and stand-ins.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public readonly MainForm Form;
+
+        /// <summary>
+        /// The page shown when the window opened, before any test clicked.
+        /// </summary>
+        public readonly Panel OpenedOn;
+
+        public App()
+        {
+            // Keys that static initialisers open once, read-only: they must exist before first use.
+            Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\Class\{4d36e968-e325-11ce-bfc1-08002be10318}").Close();
+            Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Enum").Close();
+            var ui = new Thread(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Form = (MainForm)Harness.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is MainForm && f.Visible), "the main window");
+            OpenedOn = Harness.WaitFor(() => (Panel)Form.Invoke(new Func<Panel>(() => Form.Controls.OfType<Panel>().SingleOrDefault(p => p.Visible && p.Name.StartsWith("Menu_")))), "a page");
+        }
+
+        public void Dispose() => Form.BeginInvoke(new Action(Form.Close));
+    }
+
+    public static class Harness
+    {
+        public static T WaitFor<T>(Func<T> found, string what, int seconds = 30) where T : class
+        {
+            for (var deadline = DateTime.Now.AddSeconds(seconds); DateTime.Now < deadline; Thread.Sleep(50))
+            {
+                try
+                {
+                    T result = found();
+                    if (result != null)
+                        return result;
+                }
+                catch (InvalidOperationException)
+                {
+                    // A form opened or closed while the list was read: look again.
+                }
+            }
+            throw new TimeoutException("Waited in vain for " + what);
+        }
+
+        /// <summary>
+        /// Polls until the condition holds: for work that ends without a message box.
+        /// </summary>
+        public static void Eventually(Func<bool> condition, string what) => WaitFor(() => condition() ? "" : null, what, 15);
+
+        /// <summary>
+        /// Clicks the button on the UI thread as a user does, then answers each message box that
+        /// follows with the given button text. Returns the texts of those boxes.
+        /// </summary>
+        public static List<string> Press(this MainForm form, Button button, params string[] answers)
+        {
+            form.BeginInvoke(new Action(() => button.PerformClick()));
+            return answers.Select(Answer).ToList();
+        }
+
+        public static string Answer(string with)
+        {
+            Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox") && f.Visible), "a message box to answer " + with);
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Invoke(new Action(() => box.Controls.OfType<Button>().First(b => b.Text == with).PerformClick()));
+            WaitFor(() => box.Visible ? null : box, "the message box to close");
+            return text;
+        }
+
+        public static RegistryKey Hklm(string path) => Registry.LocalMachine.CreateSubKey(path);
+
+        public static RegistryKey Hkcu(string path) => Registry.CurrentUser.CreateSubKey(path);
+
+        /// <summary>
+        /// A stand-in's state file in host-state/ under the working folder, or "" before it wrote one.
+        /// </summary>
+        public static string HostState(string file)
+        {
+            string path = Path.Combine("host-state", file);
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+    }
+}
