@@ -301,10 +301,9 @@ namespace Auto_Tweaking_Utility_2
             // 
             // Label_Copyright
             // 
-            this.Label_Copyright.AutoSize = true;
             this.Label_Copyright.Location = new Point(12, 432);
-            this.Label_Copyright.MaximumSize = new Size(170, 0);
             this.Label_Copyright.Name = "Label_Copyright";
+            this.Label_Copyright.Size = new Size(170, 30);
             // 
             // Menu_About
             // 
@@ -325,17 +324,15 @@ namespace Auto_Tweaking_Utility_2
             // 
             // Label_Name
             // 
-            this.Label_Name.AutoSize = true;
             this.Label_Name.Location = new Point(12, 25);
-            this.Label_Name.MaximumSize = new Size(550, 0);
             this.Label_Name.Name = "Label_Name";
+            this.Label_Name.Size = new Size(550, 30);
             // 
             // Label_Description
             // 
-            this.Label_Description.AutoSize = true;
             this.Label_Description.Location = new Point(12, 65);
-            this.Label_Description.MaximumSize = new Size(550, 0);
             this.Label_Description.Name = "Label_Description";
+            this.Label_Description.Size = new Size(550, 95);
             // 
             // GroupBox_SelectLanguage
             // 
@@ -796,7 +793,7 @@ namespace Auto_Tweaking_Utility_2
             // Combobox_Outline
             // 
             this.Combobox_Outline.BorderStyle = BorderStyle.FixedSingle;
-            this.Combobox_Outline.Location = new Point(230, 20);
+            this.Combobox_Outline.Location = new Point(270, 20);
             this.Combobox_Outline.Controls.Add(this.Combobox_ConnectionName);
             this.Combobox_Outline.Name = "Combobox_Outline";
             this.Combobox_Outline.Size = new Size(250, 23);
@@ -824,7 +821,7 @@ namespace Auto_Tweaking_Utility_2
             this.Textbox_IP.BackColor = Color.Black;
             this.Textbox_IP.BorderStyle = BorderStyle.FixedSingle;
             this.Textbox_IP.Enabled = false;
-            this.Textbox_IP.Location = new Point(230, 54);
+            this.Textbox_IP.Location = new Point(270, 54);
             this.Textbox_IP.Name = "Textbox_IP";
             this.Textbox_IP.Size = new Size(250, 22);
             // 
@@ -841,7 +838,7 @@ namespace Auto_Tweaking_Utility_2
             this.Textbox_SubnetMask.BackColor = Color.Black;
             this.Textbox_SubnetMask.BorderStyle = BorderStyle.FixedSingle;
             this.Textbox_SubnetMask.Enabled = false;
-            this.Textbox_SubnetMask.Location = new Point(230, 84);
+            this.Textbox_SubnetMask.Location = new Point(270, 84);
             this.Textbox_SubnetMask.Name = "Textbox_SubnetMask";
             this.Textbox_SubnetMask.Size = new Size(250, 22);
             // 
@@ -858,7 +855,7 @@ namespace Auto_Tweaking_Utility_2
             this.Textbox_DefaultGateway.BackColor = Color.Black;
             this.Textbox_DefaultGateway.BorderStyle = BorderStyle.FixedSingle;
             this.Textbox_DefaultGateway.Enabled = false;
-            this.Textbox_DefaultGateway.Location = new Point(230, 114);
+            this.Textbox_DefaultGateway.Location = new Point(270, 114);
             this.Textbox_DefaultGateway.Name = "Textbox_DefaultGateway";
             this.Textbox_DefaultGateway.Size = new Size(250, 22);
             // 
@@ -875,7 +872,7 @@ namespace Auto_Tweaking_Utility_2
             this.Textbox_PrimaryDNS.BackColor = Color.Black;
             this.Textbox_PrimaryDNS.BorderStyle = BorderStyle.FixedSingle;
             this.Textbox_PrimaryDNS.Enabled = false;
-            this.Textbox_PrimaryDNS.Location = new Point(230, 144);
+            this.Textbox_PrimaryDNS.Location = new Point(270, 144);
             this.Textbox_PrimaryDNS.Name = "Textbox_PrimaryDNS";
             this.Textbox_PrimaryDNS.Size = new Size(250, 22);
             // 
@@ -892,7 +889,7 @@ namespace Auto_Tweaking_Utility_2
             this.Textbox_SecondaryDNS.BackColor = Color.Black;
             this.Textbox_SecondaryDNS.BorderStyle = BorderStyle.FixedSingle;
             this.Textbox_SecondaryDNS.Enabled = false;
-            this.Textbox_SecondaryDNS.Location = new Point(230, 174);
+            this.Textbox_SecondaryDNS.Location = new Point(270, 174);
             this.Textbox_SecondaryDNS.Name = "Textbox_SecondaryDNS";
             this.Textbox_SecondaryDNS.Size = new Size(250, 22);
             // 
@@ -903,7 +900,7 @@ namespace Auto_Tweaking_Utility_2
             this.Button_Expert_IPv4_Apply.FlatAppearance.MouseDownBackColor = Color.FromArgb(64, 64, 64);
             this.Button_Expert_IPv4_Apply.FlatAppearance.MouseOverBackColor = Color.Gray;
             this.Button_Expert_IPv4_Apply.FlatStyle = FlatStyle.Flat;
-            this.Button_Expert_IPv4_Apply.Location = new Point(230, 208);
+            this.Button_Expert_IPv4_Apply.Location = new Point(270, 208);
             this.Button_Expert_IPv4_Apply.Name = "Button_Expert_IPv4_Apply";
             this.Button_Expert_IPv4_Apply.Size = new Size(250, 29);
             this.Button_Expert_IPv4_Apply.UseVisualStyleBackColor = false;
@@ -1339,10 +1336,9 @@ namespace Auto_Tweaking_Utility_2
             // 
             // Label_BIOSTweaks_Information
             // 
-            this.Label_BIOSTweaks_Information.AutoSize = true;
             this.Label_BIOSTweaks_Information.Location = new Point(12, 22);
-            this.Label_BIOSTweaks_Information.MaximumSize = new Size(550, 0);
             this.Label_BIOSTweaks_Information.Name = "Label_BIOSTweaks_Information";
+            this.Label_BIOSTweaks_Information.Size = new Size(550, 90);
             // 
             // Timer2
             // 
@@ -1351,8 +1347,8 @@ namespace Auto_Tweaking_Utility_2
             // 
             // MainForm
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            // Not scaled: UI.ButtonClick places the pages at fixed points beside the menu.
+            this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(20, 20, 20);
             this.ClientSize = new Size(800, 500);
             this.Controls.Add(this.Titlebar);

@@ -47,20 +47,9 @@ namespace Auto_Tweaking_Utility_2.Services
                     return;
             }
 
-            // UAC has to be off before the start types are changed. Yes turns it off and goes on,
-            // No stops here.
-            RegistryKey Policies = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System", true);
-            if (Policies.GetValue("EnableLUA") != null && Policies.GetValue("EnableLUA").ToString() == "1")
+            if (!TurnOffUAC(Language.Language.A227))
             {
-                if (MessageBox.Show(Language.Language.A226, Language.Language.A225, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
-                {
-                    Policies.SetValue("EnableLUA", 0, RegistryValueKind.DWord);
-                }
-                else
-                {
-                    MessageBox.Show(Language.Language.A227, Language.Language.A225, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                return;
             }
 
             object state = Resources.Settings.GetValue("DisableServices");
@@ -94,10 +83,32 @@ namespace Auto_Tweaking_Utility_2.Services
         }
 
         /// <summary>
-        /// Writes the Start value for each listed service whose key exists under
+        /// UAC has to be off before the start types are changed. Yes turns it off and goes on; No
+        /// shows the given message and returns false.
+        /// </summary>
+        internal static bool TurnOffUAC(string declined)
+        {
+            RegistryKey Policies = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System", true);
+            if (Policies.GetValue("EnableLUA") != null && Policies.GetValue("EnableLUA").ToString() == "1")
+            {
+                if (MessageBox.Show(Language.Language.A226, Language.Language.A225, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                {
+                    Policies.SetValue("EnableLUA", 0, RegistryValueKind.DWord);
+                }
+                else
+                {
+                    MessageBox.Show(declined, Language.Language.A225, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the Start value for each listed service or driver whose key exists under
         /// HKLM\SYSTEM\CurrentControlSet\Services. Names without a key are skipped.
         /// </summary>
-        private static void SetStart(List<string> names, int start)
+        internal static void SetStart(List<string> names, int start)
         {
             RegistryKey ServicesKey = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services");
             foreach (var name in names)

@@ -15,22 +15,14 @@ namespace Auto_Tweaking_Utility_2.Storage
             try
             {
                 bool changed = false;
-                // The service keys are only read; a key is opened writable once it is known to
-                // hold the value, so protected services without it do not throw.
+                // The service keys are only read; see SetToZero.
                 RegistryKey Services = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services");
 
                 foreach (var service in Services.GetSubKeyNames())
                 {
                     foreach (var path in new[] { service + "\\Parameters", service + "\\Parameters\\Device" })
                     {
-                        RegistryKey key = Services.OpenSubKey(path);
-                        if (key?.GetValue("IoLatencyCap") != null)
-                        {
-                            key = Services.OpenSubKey(path, true);
-                            key.SetValue("IoLatencyCap", 0, RegistryValueKind.DWord);
-                            changed = true;
-                            MessageBox.Show(Language.Language.A319 + key.Name, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        }
+                        changed |= SetToZero(Services, path, "IoLatencyCap", Language.Language.A319);
                     }
                 }
 
@@ -64,15 +56,7 @@ namespace Auto_Tweaking_Utility_2.Storage
                         RegistryKey idKey = busKey.OpenSubKey(id);
                         foreach (var instance in idKey.GetSubKeyNames())
                         {
-                            string path = instance + "\\Device Parameters\\StorPort";
-                            RegistryKey key = idKey.OpenSubKey(path);
-                            if (key?.GetValue("EnableIdlePowerManagement") != null)
-                            {
-                                key = idKey.OpenSubKey(path, true);
-                                key.SetValue("EnableIdlePowerManagement", 0, RegistryValueKind.DWord);
-                                changed = true;
-                                MessageBox.Show(Language.Language.A320 + key.Name, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            }
+                            changed |= SetToZero(idKey, instance + "\\Device Parameters\\StorPort", "EnableIdlePowerManagement", Language.Language.A320);
                         }
                     }
                 }
@@ -103,6 +87,22 @@ namespace Auto_Tweaking_Utility_2.Storage
             {
                 MessageBox.Show(Language.Language.A323, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+        /// <summary>
+        /// Sets the value to 0 in the key at path under parent if that key holds it, and shows
+        /// found + the key's name. The key is opened writable only once it is known to hold the
+        /// value, so protected keys without it do not throw.
+        /// </summary>
+        private static bool SetToZero(RegistryKey parent, string path, string name, string found)
+        {
+            if (parent.OpenSubKey(path)?.GetValue(name) == null)
+            {
+                return false;
+            }
+            RegistryKey key = parent.OpenSubKey(path, true);
+            key.SetValue(name, 0, RegistryValueKind.DWord);
+            MessageBox.Show(found + key.Name, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return true;
         }
     }
 }
