@@ -22,6 +22,7 @@ namespace Tests
     public sealed class App : IDisposable
     {
         public readonly MainForm Form;
+        private readonly Thread ui;
 
         /// <summary>
         /// The page shown when the window opened, before any test clicked.
@@ -33,14 +34,20 @@ namespace Tests
             // Keys that static initialisers open once, read-only: they must exist before first use.
             Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\Class\{4d36e968-e325-11ce-bfc1-08002be10318}").Close();
             Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Enum").Close();
-            var ui = new Thread(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
+            ui = new Thread(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             Form = (MainForm)Harness.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is MainForm && f.Visible), "the main window");
             OpenedOn = Harness.WaitFor(() => (Panel)Form.Invoke(new Func<Panel>(() => Form.Controls.OfType<Panel>().SingleOrDefault(p => p.Visible && p.Name.StartsWith("Menu_")))), "a page");
         }
 
-        public void Dispose() => Form.BeginInvoke(new Action(Form.Close));
+        public void Dispose()
+        {
+            // Waits for the window to close and its thread to end, so that the runner does not
+            // unload the domain while the controls are still being disposed.
+            Form.BeginInvoke(new Action(Form.Close));
+            ui.Join(TimeSpan.FromSeconds(30));
+        }
     }
 
     public static class Harness
@@ -74,8 +81,27 @@ namespace Tests
         /// </summary>
         public static List<string> Press(this MainForm form, Button button, params string[] answers)
         {
+            ShowPage(form, button);
             form.BeginInvoke(new Action(() => button.PerformClick()));
             return answers.Select(Answer).ToList();
+        }
+
+        /// <summary>
+        /// Mono's PerformClick does nothing for a button that cannot be selected, as on a hidden
+        /// page: like a user, this first opens the page through its menu button, answering the
+        /// reminder the NVIDIA page (and the BIOS page, once a run) shows.
+        /// </summary>
+        private static void ShowPage(MainForm form, Button button)
+        {
+            Control page = button;
+            while (page != null && page.Parent != form)
+                page = page.Parent;
+            if (page == null || !page.Name.StartsWith("Menu_") || (bool)form.Invoke(new Func<bool>(() => page.Visible)))
+                return;
+            var menu = (Button)typeof(MainForm).GetField("Button_" + page.Name.Substring(5)).GetValue(form);
+            bool reminder = page == form.Menu_NVIDIATweaks || (page == form.Menu_BIOSTweaks && !Resources._msgboxshown);
+            form.Press(menu, reminder ? new[] { "OK" } : new string[0]);
+            Eventually(() => (bool)form.Invoke(new Func<bool>(() => page.Visible)), page.Name);
         }
 
         public static string Answer(string with)
