@@ -51,7 +51,10 @@ namespace Auto_Tweaking_Utility_2.Windows
                 return;
             }
 
-            timer.Start();
+            // A Forms timer ticks on the thread that starts it, and this job runs on a worker
+            // thread with no message loop: the window's thread starts and stops it.
+            Form window = Application.OpenForms[0];
+            window.Invoke(new Action(timer.Start));
 
             // Relative path, resolved against the working directory like the other bundled tools.
             Resources.p.StartInfo.FileName = "res\\NSudoLC.exe";
@@ -79,7 +82,7 @@ namespace Auto_Tweaking_Utility_2.Windows
             Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer", true).SetValue("HubMode", 1, RegistryValueKind.DWord);
             Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Classes\CLSID\{F02C1A0D-BE21-4350-88B0-7367FC96EF3C}\ShellFolder", true).SetValue("Attributes", unchecked((int)0xb0940064), RegistryValueKind.DWord);
 
-            timer.Stop();
+            window.Invoke(new Action(timer.Stop));
             MessageBox.Show(Language.Language.A259, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
