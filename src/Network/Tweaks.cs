@@ -200,44 +200,45 @@ namespace Auto_Tweaking_Utility_2.Network
             }
             try
             {
-                // Integers stored with the String kind are saved as their text. For example, 1514
-                // becomes "1514".
-                key.SetValue("MasterSlave", 0, RegistryValueKind.String);
-                key.SetValue("*InterruptModeration", 1, RegistryValueKind.String);
-                key.SetValue("ITR", 125, RegistryValueKind.String);
-                key.SetValue("*IPChecksumOffloadIPv4", 3, RegistryValueKind.String);
+                // Integers stored with the String kind are saved as their text, so they are given
+                // as text. For example, "1514".
+                key.SetValue("MasterSlave", "0", RegistryValueKind.String);
+                key.SetValue("*InterruptModeration", "1", RegistryValueKind.String);
+                key.SetValue("ITR", "125", RegistryValueKind.String);
+                key.SetValue("*IPChecksumOffloadIPv4", "3", RegistryValueKind.String);
                 // A value of 1514 bytes is a standard Ethernet frame, which turns jumbo frames
                 // off.
-                key.SetValue("*JumboPacket", 1514, RegistryValueKind.String);
-                key.SetValue("*LsoV2IPv4", 0, RegistryValueKind.String);
-                key.SetValue("*LsoV2IPv6", 0, RegistryValueKind.String);
+                key.SetValue("*JumboPacket", "1514", RegistryValueKind.String);
+                key.SetValue("*LsoV2IPv4", "0", RegistryValueKind.String);
+                key.SetValue("*LsoV2IPv6", "0", RegistryValueKind.String);
                 // Together with *RssBaseProcNumber = 2, receive-side scaling uses two processors
                 // starting at processor 2.
-                key.SetValue("*MaxRssProcessors", 2, RegistryValueKind.String);
-                key.SetValue("*NumRssQueues", 2, RegistryValueKind.String);
-                key.SetValue("*RssBaseProcNumber", 2, RegistryValueKind.String);
-                key.SetValue("*PriorityVLANTag", 0, RegistryValueKind.String);
-                key.SetValue("*ReceiveBuffers", 256, RegistryValueKind.String);
-                key.SetValue("*RSS", 1, RegistryValueKind.String);
-                key.SetValue("*TCPChecksumOffloadIPv4", 0, RegistryValueKind.String);
-                key.SetValue("*TCPChecksumOffloadIPv6", 0, RegistryValueKind.String);
-                key.SetValue("*TransmitBuffers", 256, RegistryValueKind.String);
-                key.SetValue("*UDPChecksumOffloadIPv4", 3, RegistryValueKind.String);
-                key.SetValue("*UDPChecksumOffloadIPv6", 3, RegistryValueKind.String);
-                key.SetValue("WolShutdownLinkSpeed", 2, RegistryValueKind.String);
-                key.SetValue("*FlowControl", 0, RegistryValueKind.String);
-                key.SetValue("*PMARPOffload", 0, RegistryValueKind.String);
-                key.SetValue("*PMNSOffload", 0, RegistryValueKind.String);
-                key.SetValue("*WakeOnMagicPacket", 0, RegistryValueKind.String);
-                key.SetValue("*WakeOnPattern", 0, RegistryValueKind.String);
-                key.SetValue("EnablePME", 0, RegistryValueKind.String);
-                key.SetValue("LogLinkStateEvent", 16, RegistryValueKind.String);
-                key.SetValue("WaitAutoNegComplete", 0, RegistryValueKind.String);
-                key.SetValue("WakeOnLink", 0, RegistryValueKind.String);
-                key.SetValue("WakeOnSlot", 0, RegistryValueKind.String);
+                key.SetValue("*MaxRssProcessors", "2", RegistryValueKind.String);
+                key.SetValue("*NumRssQueues", "2", RegistryValueKind.String);
+                key.SetValue("*RssBaseProcNumber", "2", RegistryValueKind.String);
+                key.SetValue("*PriorityVLANTag", "0", RegistryValueKind.String);
+                key.SetValue("*ReceiveBuffers", "256", RegistryValueKind.String);
+                key.SetValue("*RSS", "1", RegistryValueKind.String);
+                key.SetValue("*TCPChecksumOffloadIPv4", "0", RegistryValueKind.String);
+                key.SetValue("*TCPChecksumOffloadIPv6", "0", RegistryValueKind.String);
+                key.SetValue("*TransmitBuffers", "256", RegistryValueKind.String);
+                key.SetValue("*UDPChecksumOffloadIPv4", "3", RegistryValueKind.String);
+                key.SetValue("*UDPChecksumOffloadIPv6", "3", RegistryValueKind.String);
+                key.SetValue("WolShutdownLinkSpeed", "2", RegistryValueKind.String);
+                key.SetValue("*FlowControl", "0", RegistryValueKind.String);
+                key.SetValue("*PMARPOffload", "0", RegistryValueKind.String);
+                key.SetValue("*PMNSOffload", "0", RegistryValueKind.String);
+                key.SetValue("*WakeOnMagicPacket", "0", RegistryValueKind.String);
+                key.SetValue("*WakeOnPattern", "0", RegistryValueKind.String);
+                key.SetValue("EnablePME", "0", RegistryValueKind.String);
+                key.SetValue("LogLinkStateEvent", "16", RegistryValueKind.String);
+                key.SetValue("WaitAutoNegComplete", "0", RegistryValueKind.String);
+                key.SetValue("WakeOnLink", "0", RegistryValueKind.String);
+                key.SetValue("WakeOnSlot", "0", RegistryValueKind.String);
                 Psched.SetValue("TimerResolution", 1, RegistryValueKind.DWord);
-                // The dialog is modal. Resources.gameexe is read only after it closes.
-                DSCPForm.ShowDialog();
+                // The dialog is modal. Resources.gameexe is read only after it closes. It is shown
+                // on the window's thread, as a form shown from this worker thread may crash Mono.
+                Application.OpenForms[0].Invoke(new Action(() => DSCPForm.ShowDialog()));
                 // The literal string "null" is the value meaning no game was chosen. In that case
                 // no policy is added.
                 if (Resources.gameexe != "null")
