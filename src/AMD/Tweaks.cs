@@ -81,7 +81,7 @@ namespace Auto_Tweaking_Utility_2.AMD
                    
                     // The method throws if a numbered subkey has no DriverDesc. Because this runs
                     // outside the try, the caller receives the exception.
-                    if (classkey.GetValue("DriverDesc").ToString().Contains("Radeon") && classkey.GetSubKeyNames().Contains("UMD"))
+                    if (classkey.GetValue("DriverDesc").ToString().Contains("Radeon") && classkey.GetSubKeyNames().Contains("UMD", StringComparer.OrdinalIgnoreCase))
                     {
                         umdkey = classkey.OpenSubKey("UMD", true);
 

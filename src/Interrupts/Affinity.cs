@@ -60,13 +60,13 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                         // Every step checks the subkey name first, because
                                         // OpenSubKey returns null for a missing key and the next
                                         // call would then throw.
-                                        if (modelname.GetSubKeyNames().Contains("Device Parameters"))
+                                        if (modelname.GetSubKeyNames().Contains("Device Parameters", StringComparer.OrdinalIgnoreCase))
                                         {
                                             var getdevpara = modelname.OpenSubKey("Device Parameters");
-                                            if (getdevpara.GetSubKeyNames().Contains("Interrupt Management"))
+                                            if (getdevpara.GetSubKeyNames().Contains("Interrupt Management", StringComparer.OrdinalIgnoreCase))
                                             {
                                                 var getintmng = getdevpara.OpenSubKey("Interrupt Management");
-                                                if (getintmng.GetSubKeyNames().Contains("Affinity Policy"))
+                                                if (getintmng.GetSubKeyNames().Contains("Affinity Policy", StringComparer.OrdinalIgnoreCase))
                                                 {
                                                     var getaffpol = getintmng.OpenSubKey("Affinity Policy", true);
                                                     // Mask per processor count: 8 or more gives 0x10, 6
@@ -160,13 +160,13 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                 // matches both is handled twice.
                                 if (modelname.GetValue("DeviceDesc").ToString().ToUpper().Contains("USB"))
                                 {
-                                    if (modelname.GetSubKeyNames().Contains("Device Parameters"))
+                                    if (modelname.GetSubKeyNames().Contains("Device Parameters", StringComparer.OrdinalIgnoreCase))
                                     {
                                         var getdevpara = modelname.OpenSubKey("Device Parameters");
-                                        if (getdevpara.GetSubKeyNames().Contains("Interrupt Management"))
+                                        if (getdevpara.GetSubKeyNames().Contains("Interrupt Management", StringComparer.OrdinalIgnoreCase))
                                         {
                                             var getintmng = getdevpara.OpenSubKey("Interrupt Management");
-                                            if (getintmng.GetSubKeyNames().Contains("Affinity Policy"))
+                                            if (getintmng.GetSubKeyNames().Contains("Affinity Policy", StringComparer.OrdinalIgnoreCase))
                                             {
                                                 var getaffpol = getintmng.OpenSubKey("Affinity Policy", true);
                                                 // USB always gets 0x01, the first processor only.
@@ -223,13 +223,13 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                 {
                                     if (modelname.GetValue("DeviceDesc").ToString().ToUpper().Contains(nic))
                                     {
-                                        if (modelname.GetSubKeyNames().Contains("Device Parameters"))
+                                        if (modelname.GetSubKeyNames().Contains("Device Parameters", StringComparer.OrdinalIgnoreCase))
                                         {
                                             var getdevpara = modelname.OpenSubKey("Device Parameters");
-                                            if (getdevpara.GetSubKeyNames().Contains("Interrupt Management"))
+                                            if (getdevpara.GetSubKeyNames().Contains("Interrupt Management", StringComparer.OrdinalIgnoreCase))
                                             {
                                                 var getintmng = getdevpara.OpenSubKey("Interrupt Management");
-                                                if (getintmng.GetSubKeyNames().Contains("Affinity Policy"))
+                                                if (getintmng.GetSubKeyNames().Contains("Affinity Policy", StringComparer.OrdinalIgnoreCase))
                                                 {
                                                     var getaffpol = getintmng.OpenSubKey("Affinity Policy", true);
                                                     // 8 or more processors gives 0x44 (processors 2 and

@@ -37,13 +37,13 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                 {
                                     if (modelname.GetValue("DeviceDesc").ToString().ToUpper().Contains(gpu))
                                     {
-                                        if (modelname.GetSubKeyNames().Contains("Device Parameters"))
+                                        if (modelname.GetSubKeyNames().Contains("Device Parameters", StringComparer.OrdinalIgnoreCase))
                                         {
                                             var getdevpara = modelname.OpenSubKey("Device Parameters");
-                                            if (getdevpara.GetSubKeyNames().Contains("Interrupt Management"))
+                                            if (getdevpara.GetSubKeyNames().Contains("Interrupt Management", StringComparer.OrdinalIgnoreCase))
                                             {
                                                 var getintmng = getdevpara.OpenSubKey("Interrupt Management");
-                                                if (getintmng.GetSubKeyNames().Contains("MessageSignaledInterruptProperties"))
+                                                if (getintmng.GetSubKeyNames().Contains("MessageSignaledInterruptProperties", StringComparer.OrdinalIgnoreCase))
                                                 {
                                                     // Opened writable, so the call needs administrator
                                                     // rights. Without them it throws and lands in the
