@@ -62,25 +62,12 @@ namespace Auto_Tweaking_Utility_2.NVIDIA
         /// </summary>
         public static void DeleteOldProfile()
         {
-            // System.IO is written out because this file does not import it. Path.Combine keeps
-            // the separator right for the running platform.
+            // System.IO is written out because this file does not import it.
             string drs = System.IO.Path.Combine(Environment.GetEnvironmentVariable("ProgramData"), "NVIDIA Corporation", "Drs");
-            string nvdrsdb0 = System.IO.Path.Combine(drs, "nvdrsdb0.bin");
-            string nvdrsdb1 = System.IO.Path.Combine(drs, "nvdrsdb1.bin");
-
-            if (!System.IO.File.Exists(nvdrsdb0) && !System.IO.File.Exists(nvdrsdb1))
+            if (!OS.DeleteFiles(System.IO.Path.Combine(drs, "nvdrsdb0.bin"), System.IO.Path.Combine(drs, "nvdrsdb1.bin")))
             {
                 MessageBox.Show(Language.Language.A173, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
-            }
-
-            if (System.IO.File.Exists(nvdrsdb0))
-            {
-                System.IO.File.Delete(nvdrsdb0);
-            }
-            if (System.IO.File.Exists(nvdrsdb1))
-            {
-                System.IO.File.Delete(nvdrsdb1);
             }
             MessageBox.Show(Language.Language.A172, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

@@ -27,10 +27,10 @@ namespace Auto_Tweaking_Utility_2.Windows
 
                 if (state == null || state as string == "False")
                 {
-                    Run("/set disabledynamictick yes");
-                    Run("/set useplatformtick yes");
-                    Run("/set tscsyncpolicy enhanced");
-                    Run("/deletevalue useplatformclock");
+                    OS.Run("/set disabledynamictick yes");
+                    OS.Run("/set useplatformtick yes");
+                    OS.Run("/set tscsyncpolicy enhanced");
+                    OS.Run("/deletevalue useplatformclock");
 
                     // Stored only after every command has run, so a throw partway through leaves
                     // the old flag in place.
@@ -42,9 +42,9 @@ namespace Auto_Tweaking_Utility_2.Windows
                     // Choosing No leaves both the boot settings and the stored state unchanged.
                     if (MessageBox.Show(Language.Language.A267, Language.Language.A268, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        Run("/deletevalue disabledynamictick");
-                        Run("/deletevalue useplatformtick");
-                        Run("/deletevalue tscsyncpolicy");
+                        OS.Run("/deletevalue disabledynamictick");
+                        OS.Run("/deletevalue useplatformtick");
+                        OS.Run("/deletevalue tscsyncpolicy");
 
                         Resources.Settings.SetValue("BCDEdit", "False", RegistryValueKind.String);
                     }
@@ -54,17 +54,6 @@ namespace Auto_Tweaking_Utility_2.Windows
             {
                 MessageBox.Show(Language.Language.A266, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        /// <summary>
-        /// Runs bcdedit.exe once with the given arguments and waits for it to exit. The exit code
-        /// is not checked.
-        /// </summary>
-        private static void Run(string arguments)
-        {
-            Resources.p.StartInfo.Arguments = arguments;
-            Resources.p.Start();
-            Resources.p.WaitForExit();
         }
     }
 }

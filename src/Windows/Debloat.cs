@@ -61,9 +61,10 @@ namespace Auto_Tweaking_Utility_2.Windows
             Resources.p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             Resources.p.StartInfo.CreateNoWindow = true;
 
-            RunAsTrustedInstaller("powershell.exe -NoProfile -Command \"Get-AppxPackage -AllUsers | Remove-AppxPackage\"");
+            // NSudo runs each command as TrustedInstaller with all privileges, hidden, and waits for it.
+            OS.Run("-U:T -P:E -Wait -ShowWindowMode:Hide powershell.exe -NoProfile -Command \"Get-AppxPackage -AllUsers | Remove-AppxPackage\"");
             // The expanded path is quoted so that it stays a single argument.
-            RunAsTrustedInstaller("\"" + Environment.ExpandEnvironmentVariables("%SystemRoot%\\SysWOW64\\OneDriveSetup.exe") + "\"" + " /uninstall");
+            OS.Run("-U:T -P:E -Wait -ShowWindowMode:Hide \"" + Environment.ExpandEnvironmentVariables("%SystemRoot%\\SysWOW64\\OneDriveSetup.exe") + "\"" + " /uninstall");
 
             // Restores Windows Photo Viewer as a handler for the common image types.
             RegistryKey FileAssociations = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows Photo Viewer\Capabilities\FileAssociations", true);
@@ -84,17 +85,6 @@ namespace Auto_Tweaking_Utility_2.Windows
 
             window.Invoke(new Action(timer.Stop));
             MessageBox.Show(Language.Language.A259, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        /// <summary>
-        /// Runs one command through NSudo as TrustedInstaller with all privileges, hidden, and waits
-        /// for both NSudo and the command to exit. The exit code is not checked.
-        /// </summary>
-        private static void RunAsTrustedInstaller(string command)
-        {
-            Resources.p.StartInfo.Arguments = "-U:T -P:E -Wait -ShowWindowMode:Hide " + command;
-            Resources.p.Start();
-            Resources.p.WaitForExit();
         }
     }
 }

@@ -18,22 +18,10 @@ namespace Auto_Tweaking_Utility_2.Windows
                 // The paths are built with Path.Combine so that the separator matches the running
                 // platform. An unset SystemRoot makes Path.Combine throw, which lands in the catch.
                 string system32 = Path.Combine(Environment.GetEnvironmentVariable("SystemRoot"), "System32");
-                string intel = Path.Combine(system32, "mcupdate_GenuineIntel.dll");
-                string amd = Path.Combine(system32, "mcupdate_AuthenticAMD.dll");
-
-                if (!File.Exists(intel) && !File.Exists(amd))
+                if (!OS.DeleteFiles(Path.Combine(system32, "mcupdate_GenuineIntel.dll"), Path.Combine(system32, "mcupdate_AuthenticAMD.dll")))
                 {
                     MessageBox.Show(Language.Language.A308, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
-                }
-
-                if (File.Exists(intel))
-                {
-                    File.Delete(intel);
-                }
-                if (File.Exists(amd))
-                {
-                    File.Delete(amd);
                 }
                 MessageBox.Show(Language.Language.A309, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -60,23 +60,23 @@ namespace Auto_Tweaking_Utility_2.Windows
                 Resources.p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 Resources.p.StartInfo.CreateNoWindow = true;
 
-                RunPowercfg("-duplicatescheme 8c5e7fda-e8bf-4a96-9a85-a6e23a8c635c 00000000-0000-0000-0000-000000000000");
+                OS.Run("-duplicatescheme 8c5e7fda-e8bf-4a96-9a85-a6e23a8c635c 00000000-0000-0000-0000-000000000000");
                 // The name is quoted so that it stays a single argument.
-                RunPowercfg("-changename 00000000-0000-0000-0000-000000000000 " + "\"" + Language.Language.A252 + "\"");
-                RunPowercfg("-setacvalueindex 00000000-0000-0000-0000-000000000000 SUB_PROCESSOR PROCTHROTTLEMIN 100");
-                RunPowercfg("-setacvalueindex 00000000-0000-0000-0000-000000000000 SUB_PCIEXPRESS ASPM 0");
-                RunPowercfg("-setactive 00000000-0000-0000-0000-000000000000");
+                OS.Run("-changename 00000000-0000-0000-0000-000000000000 " + "\"" + Language.Language.A252 + "\"");
+                OS.Run("-setacvalueindex 00000000-0000-0000-0000-000000000000 SUB_PROCESSOR PROCTHROTTLEMIN 100");
+                OS.Run("-setacvalueindex 00000000-0000-0000-0000-000000000000 SUB_PCIEXPRESS ASPM 0");
+                OS.Run("-setactive 00000000-0000-0000-0000-000000000000");
 
                 // Balanced, High performance and Power saver.
-                RunPowercfg("-delete 381b4222-f694-41f0-9685-ff5bb260df2e");
-                RunPowercfg("-delete 8c5e7fda-e8bf-4a96-9a85-a6e23a8c635c");
-                RunPowercfg("-delete a1841308-3541-4fab-bc81-f71556f20b4a");
+                OS.Run("-delete 381b4222-f694-41f0-9685-ff5bb260df2e");
+                OS.Run("-delete 8c5e7fda-e8bf-4a96-9a85-a6e23a8c635c");
+                OS.Run("-delete a1841308-3541-4fab-bc81-f71556f20b4a");
 
                 if (MessageBox.Show(Language.Language.A253, Language.Language.A254, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     // Re-activating the plan makes the changed index take effect.
-                    RunPowercfg("-setacvalueindex 00000000-0000-0000-0000-000000000000 SUB_PROCESSOR IDLEDISABLE 1");
-                    RunPowercfg("-setactive 00000000-0000-0000-0000-000000000000");
+                    OS.Run("-setacvalueindex 00000000-0000-0000-0000-000000000000 SUB_PROCESSOR IDLEDISABLE 1");
+                    OS.Run("-setactive 00000000-0000-0000-0000-000000000000");
                 }
                 MessageBox.Show(Language.Language.A255, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -84,16 +84,6 @@ namespace Auto_Tweaking_Utility_2.Windows
             {
                 MessageBox.Show(Language.Language.A256, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        /// <summary>
-        /// Runs powercfg.exe once with the given arguments and waits for it to exit.
-        /// </summary>
-        private static void RunPowercfg(string arguments)
-        {
-            Resources.p.StartInfo.Arguments = arguments;
-            Resources.p.Start();
-            Resources.p.WaitForExit();
         }
     }
 }
