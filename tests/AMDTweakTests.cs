@@ -3,7 +3,6 @@ using Auto_Tweaking_Utility_2;
 using Microsoft.Win32;
 using Xunit;
 using static Tests.Harness;
-using static Tests.Pages;
 
 namespace Tests
 {
@@ -47,7 +46,7 @@ namespace Tests
             foreach (string name in values)
                 adapter.DeleteValue(name, false);
 
-            var press = form.Button(button);
+            var press = form.Field<System.Windows.Forms.Button>(button);
             Assert.Equal(new[] { Text(done) }, form.Press(press, "OK"));
             Assert.All(values, name => Assert.Equal(RegistryValueKind.DWord, adapter.GetValueKind(name)));
             Assert.All(values, name => Assert.Equal(applied, adapter.GetValue(name)));
@@ -70,7 +69,7 @@ namespace Tests
             umd.DeleteValue(name, false);
             umd.DeleteValue(companion ?? name, false);
 
-            var press = form.Button(button);
+            var press = form.Field<System.Windows.Forms.Button>(button);
             Assert.Equal(new[] { Text(done) }, form.Press(press, "OK"));
             Assert.Equal(RegistryValueKind.Binary, umd.GetValueKind(name));
             Assert.Equal(applied, Read(umd, name));

@@ -85,9 +85,9 @@ namespace Tests
             Resources.Settings.DeleteValue(job, false);
             Hklm(Policies).SetValue("EnableLUA", 1, RegistryValueKind.DWord);
             Seed(2, name);
-            var button = (Button)typeof(MainForm).GetField("Button_Expert_" + job).GetValue(form);
+            var button = form.Field<Button>("Button_Expert_" + job);
 
-            Assert.Equal(new[] { L.A226, (string)typeof(L).GetField(message).GetValue(null) }, form.Press(button, "No", "OK"));
+            Assert.Equal(new[] { L.A226, Text(message) }, form.Press(button, "No", "OK"));
             Assert.Equal(1, Hklm(Policies).GetValue("EnableLUA"));
             Assert.Equal(2, Start(name));
             Assert.Null(Resources.Settings.GetValue(job));
@@ -116,7 +116,7 @@ namespace Tests
         {
             Windows("19041", "Windows 10 Pro");
             File.Delete(Path.Combine("host-state", "nsudo.txt"));
-            var timer = (Timer)typeof(MainForm).GetField("Timer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            var timer = form.Field<Timer>("Timer2");
             var started = System.Threading.Tasks.Task.Run(() => System.Threading.SpinWait.SpinUntil(() => timer.Enabled, 30000));
 
             Assert.Equal(new[] { L.A260, L.A259 }, form.Press(form.Button_Expert_DebloatWindows10, "Yes", "OK"));

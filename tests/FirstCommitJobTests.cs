@@ -8,18 +8,10 @@ using Auto_Tweaking_Utility_2.Checks;
 using Microsoft.Win32;
 using Xunit;
 using static Tests.Harness;
-using static Tests.Pages;
 using L = Auto_Tweaking_Utility_2.Language.Language;
 
 namespace Tests
 {
-    public static class Pages
-    {
-        public static Button Button(this MainForm form, string button) => (Button)typeof(MainForm).GetField(button).GetValue(form);
-
-        public static string Text(string name) => (string)typeof(L).GetField(name).GetValue(null);
-    }
-
     // The jobs of the Basic, Recommended, Expert and NVIDIA pages whose logic the first commit held.
     [Collection("App")]
     public class FirstCommitJobTests
@@ -155,7 +147,7 @@ namespace Tests
             {
                 // The job remembers the adapter it found in a static field: forget it for a fresh start.
                 typeof(MainForm).Assembly.GetType("Auto_Tweaking_Utility_2." + job + ".Tweaks").GetField("key", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-                Assert.Equal(new[] { Text(message) }, form.Press(form.Button(button), "OK"));
+                Assert.Equal(new[] { Text(message) }, form.Press(form.Field<Button>(button), "OK"));
             }
             finally { adapter.SetValue(name, shared); }
         }

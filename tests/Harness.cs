@@ -113,6 +113,16 @@ namespace Tests
             return text;
         }
 
+        /// <summary>
+        /// A control of the window by its field name, private ones too.
+        /// </summary>
+        public static T Field<T>(this MainForm form, string name) => (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+
+        /// <summary>
+        /// The current Language text of a key such as "A181".
+        /// </summary>
+        public static string Text(string key) => (string)typeof(Auto_Tweaking_Utility_2.Language.Language).GetField(key).GetValue(null);
+
         public static RegistryKey Hklm(string path) => Registry.LocalMachine.CreateSubKey(path);
 
         public static RegistryKey Hkcu(string path) => Registry.CurrentUser.CreateSubKey(path);

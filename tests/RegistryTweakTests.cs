@@ -26,9 +26,7 @@ namespace Tests
             form = app.Form;
         }
 
-        private Button Button(string name) => (Button)typeof(MainForm).GetField(name).GetValue(form);
 
-        private static string Text(string id) => (string)typeof(L).GetField(id).GetValue(null);
 
         /// <summary>
         /// A value as "Kind:data" (binary as hex pairs), or null when the key lacks it.
@@ -92,11 +90,11 @@ namespace Tests
             foreach (var (key, rest) in values)
                 key.DeleteValue(rest[0], false);
 
-            Assert.Equal(new[] { Text(applied) }, form.Press(Button(button), "OK"));
+            Assert.Equal(new[] { Text(applied) }, form.Press(form.Field<Button>(button), "OK"));
             foreach (var (key, rest) in values)
                 Assert.Equal(rest[1], Read(key, rest[0]));
 
-            Assert.Equal(new[] { Text(question) }, form.Press(Button(button), "Yes"));
+            Assert.Equal(new[] { Text(question) }, form.Press(form.Field<Button>(button), "Yes"));
             Eventually(() => values.All(v => Read(v.key, v.rest[0]) == v.rest.ElementAtOrDefault(2)), "the revert of " + button);
         }
 
@@ -120,7 +118,7 @@ namespace Tests
             RegistryKey key = Hklm(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion\Multimedia\SystemProfile");
             key.SetValue(name, 10, RegistryValueKind.DWord);
 
-            Assert.Equal(new[] { Text(text) + shown }, form.Press(Button(button), "OK"));
+            Assert.Equal(new[] { Text(text) + shown }, form.Press(form.Field<Button>(button), "OK"));
             Assert.Equal(written, Read(key, name));
         }
 

@@ -21,9 +21,7 @@ namespace Tests
 
         public StandInJobTests(App app) => form = app.Form;
 
-        private T Field<T>(string name) => (T)typeof(MainForm).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(form);
 
-        private static string Text(string key) => (string)typeof(L).GetField(key).GetValue(null);
 
         private static string[] Nvram() => HostState("nvram.txt").Split('\n');
 
@@ -43,7 +41,7 @@ namespace Tests
         {
             Resources.Settings.DeleteValue(flag, false);
             File.Delete(Path.Combine("host-state", "nvram.txt"));
-            Assert.Equal(boxes.Split(' ').Select(Text), form.Press(Field<Button>(button), answers.Split(' ')));
+            Assert.Equal(boxes.Split(' ').Select(Text), form.Press(form.Field<Button>(button), answers.Split(' ')));
             Assert.Equal("True", Resources.Settings.GetValue(flag));
             Assert.All(options, o => Assert.Contains(o, Nvram()));
         }
@@ -53,14 +51,14 @@ namespace Tests
         {
             Resources.Settings.DeleteValue("Intel_DisablePowerSavings", false);
             File.Delete(Path.Combine("host-state", "nvram.txt"));
-            Assert.Equal(new[] { L.A362 }, form.Press(Field<Button>("Button_Intel_DisablePowerSavings"), "OK"));
+            Assert.Equal(new[] { L.A362 }, form.Press(form.Field<Button>("Button_Intel_DisablePowerSavings"), "OK"));
             Assert.Equal("True", Resources.Settings.GetValue("Intel_DisablePowerSavings"));
             Assert.Contains("SelfRefresh Enable=0x0", Nvram());
             Assert.Contains("AP threads Idle Manner=0x3", Nvram());
             Assert.Contains("Race To Halt (RTH)=0x0", Nvram());
             Assert.Contains("OBFF=0x0", Nvram());
 
-            Assert.Equal(new[] { L.A359 }, form.Press(Field<Button>("Button_Intel_DisablePowerSavings"), "Yes"));
+            Assert.Equal(new[] { L.A359 }, form.Press(form.Field<Button>("Button_Intel_DisablePowerSavings"), "Yes"));
             Eventually(() => "False".Equals(Resources.Settings.GetValue("Intel_DisablePowerSavings")), "the revert");
             Assert.Contains("SelfRefresh Enable=0x1", Nvram());
             Assert.Contains("AP threads Idle Manner=0x2", Nvram());
@@ -83,7 +81,7 @@ namespace Tests
             File.Move(path, path + ".off");
             try
             {
-                Assert.Equal(new[] { Text(box) }, form.Press(Field<Button>(button), "OK"));
+                Assert.Equal(new[] { Text(box) }, form.Press(form.Field<Button>(button), "OK"));
             }
             finally
             {
@@ -100,7 +98,7 @@ namespace Tests
         {
             string db = Path.Combine(Environment.GetEnvironmentVariable("ProgramData"), "NVIDIA Corporation", "Drs", "nvdrsdb0.bin");
             File.Delete(db);
-            Assert.Equal(new[] { Text(box) }, form.Press(Field<Button>(button), "OK"));
+            Assert.Equal(new[] { Text(box) }, form.Press(form.Field<Button>(button), "OK"));
             Assert.Contains(row, File.ReadAllLines(db));
             Assert.Contains("Base Profile\t274197361\t1\tPower management mode", File.ReadAllLines(db));
         }
@@ -109,20 +107,20 @@ namespace Tests
         public void UnrestrictedClockPolicyRunsNvidiaSmi()
         {
             File.Delete(Path.Combine("host-state", "nvidia-smi.txt"));
-            Assert.Equal(new[] { L.A174 }, form.Press(Field<Button>("Button_NVIDIA_EnableUnrestrictedClockPolicy"), "OK"));
+            Assert.Equal(new[] { L.A174 }, form.Press(form.Field<Button>("Button_NVIDIA_EnableUnrestrictedClockPolicy"), "OK"));
             Assert.Equal("acp=0\n", HostState("nvidia-smi.txt"));
         }
 
         [Fact]
         public void Ipv4ApplySendsTheCustomFieldsToNetsh()
         {
-            var combo = Field<ComboBox>("Combobox_ConnectionName");
-            TextBox ip = Field<TextBox>("Textbox_IP"), dns = Field<TextBox>("Textbox_PrimaryDNS");
+            var combo = form.Field<ComboBox>("Combobox_ConnectionName");
+            TextBox ip = form.Field<TextBox>("Textbox_IP"), dns = form.Field<TextBox>("Textbox_PrimaryDNS");
             string name = null;
             form.Invoke(new Action(() =>
             {
-                Field<CheckBox>("Checkbox_CustomStaticIP").Checked = true;
-                Field<CheckBox>("Checkbox_CustomStaticPrimaryDNSServer").Checked = true;
+                form.Field<CheckBox>("Checkbox_CustomStaticIP").Checked = true;
+                form.Field<CheckBox>("Checkbox_CustomStaticPrimaryDNSServer").Checked = true;
             }));
             Eventually(() => (bool)form.Invoke(new Func<bool>(() => ip.Enabled && dns.Enabled)), "the checked fields' boxes enabled");
             form.Invoke(new Action(() =>
@@ -132,7 +130,7 @@ namespace Tests
                 combo.SelectedIndex = combo.Items.Count - 1;
                 name = combo.Text;
             }));
-            Assert.Equal(new[] { L.A189 }, form.Press(Field<Button>("Button_Expert_IPv4_Apply"), "OK"));
+            Assert.Equal(new[] { L.A189 }, form.Press(form.Field<Button>("Button_Expert_IPv4_Apply"), "OK"));
             string[] lines = HostState("netsh.txt").Split('\n');
             string line = lines.Single(l => l.StartsWith(name + "\t"));
             Assert.Contains("\taddress=10.9.8.7\t", line);
@@ -154,7 +152,7 @@ namespace Tests
                 nic.SetValue("DeviceInstanceID", @"PCI\VEN_10EC&DEV_8168\01");
                 nic.DeleteValue("*JumboPacket", false);
             }
-            form.Press(Field<Button>("Button_Recommended_Network_OptimiseNetworkSettings"));
+            form.Press(form.Field<Button>("Button_Recommended_Network_OptimiseNetworkSettings"));
             var box = (DSCPForm)WaitFor(() => Application.OpenForms.OfType<DSCPForm>().FirstOrDefault(f => f.Visible), "the DSCP dialog");
             return names.Select(n =>
             {

@@ -19,7 +19,6 @@ namespace Tests
             form = app.Form;
         }
 
-        private T Field<T>(string name) => (T)typeof(MainForm).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(form);
 
         private Panel Visible() => (Panel)form.Invoke(new System.Func<Panel>(() =>
             new[] { form.Menu_About, form.Menu_BasicTweaks, form.Menu_RecommendedTweaks, form.Menu_ExpertTweaks, form.Menu_AMDTweaks, form.Menu_NVIDIATweaks, form.Menu_BIOSTweaks }.Single(p => p.Visible)));
@@ -31,10 +30,10 @@ namespace Tests
             Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
             Assert.Equal(L.A090, form.Text);
             Assert.Equal(L.A066, form.Label_Name.Text);
-            Assert.Equal(L.A084, Field<Label>("Titlebar_Title").Text);
-            Assert.Equal(L.A078, Field<GroupBox>("GroupBox_SelectLanguage").Text);
-            Assert.Equal(L.A069, Field<ToolTip>("Tooltip").GetToolTip(Field<CheckBox>("Checkbox_English")));
-            Assert.NotEmpty(Field<ComboBox>("Combobox_ConnectionName").Items);
+            Assert.Equal(L.A084, form.Field<Label>("Titlebar_Title").Text);
+            Assert.Equal(L.A078, form.Field<GroupBox>("GroupBox_SelectLanguage").Text);
+            Assert.Equal(L.A069, form.Field<ToolTip>("Tooltip").GetToolTip(form.Field<CheckBox>("Checkbox_English")));
+            Assert.NotEmpty(form.Field<ComboBox>("Combobox_ConnectionName").Items);
         }
 
         [Fact]
@@ -67,8 +66,8 @@ namespace Tests
         [Fact]
         public void LanguageSwitchStoresTheChoiceAndSetsTheTexts()
         {
-            var english = Field<CheckBox>("Checkbox_English");
-            var hebrew = Field<CheckBox>("Checkbox_Hebrew");
+            var english = form.Field<CheckBox>("Checkbox_English");
+            var hebrew = form.Field<CheckBox>("Checkbox_Hebrew");
             var onClick = typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             try
             {
