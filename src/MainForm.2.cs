@@ -260,7 +260,9 @@ namespace Auto_Tweaking_Utility_2
         /// </summary>
         private async void Button_Expert_IPv4_Apply_Click(object sender, EventArgs e)
         {
-            await Task.Run(() => Auto_Tweaking_Utility_2.Network.Connection.Apply(Combobox_ConnectionName.Text, Textbox_IP.Text, Textbox_SubnetMask.Text, Textbox_DefaultGateway.Text, Textbox_PrimaryDNS.Text, Textbox_SecondaryDNS.Text));
+            // The texts are read here, on the window's thread, before the job's thread starts.
+            string connection = Combobox_ConnectionName.Text, ip = Textbox_IP.Text, subnetmask = Textbox_SubnetMask.Text, defaultgateway = Textbox_DefaultGateway.Text, dns1 = Textbox_PrimaryDNS.Text, dns2 = Textbox_SecondaryDNS.Text;
+            await Task.Run(() => Auto_Tweaking_Utility_2.Network.Connection.Apply(connection, ip, subnetmask, defaultgateway, dns1, dns2));
         }
 
         private async void Button_Basic_DisableScaling_Click(object sender, EventArgs e)

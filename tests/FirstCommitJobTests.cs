@@ -58,23 +58,29 @@ namespace Tests
         }
 
         // The code's masks: graphics 0x10 on 8+ or 6 processors and 0x08 on 4, USB always 0x01,
-        // network 0x44 on 8+ and 0x06 on 4 or 6. Any other count keeps the mask the scan held
-        // before: for the only device found, the initial single zero byte.
+        // network 0x44 on 8+ and 0x06 on 4 or 6. Any other count has no mask (-1): the device is
+        // left untouched and the failure message comes.
         [Theory]
-        [InlineData("ATU8_GPU", "Radeon RX 580 Series", 0x10, 0x10, 0x08, 0x00, "A205", "A203")]
-        [InlineData("ATU8_USB", "Intel(R) USB 3.1 eXtensible Host Controller", 0x01, 0x01, 0x01, 0x01, "A208", "A207")]
-        [InlineData("ATU8_NIC", "Realtek PCIe GbE Family Controller", 0x44, 0x06, 0x06, 0x00, "A211", "A210")]
-        public void AffinitiesAreAssignedForTheProcessorCountAndDeletedOnYes(string id, string desc, int on8, int on6, int on4, int other, string done, string question)
+        [InlineData("ATU8_GPU", "Radeon RX 580 Series", 0x10, 0x10, 0x08, -1, "A205", "A203", "A206")]
+        [InlineData("ATU8_USB", "Intel(R) USB 3.1 eXtensible Host Controller", 0x01, 0x01, 0x01, 0x01, "A208", "A207", null)]
+        [InlineData("ATU8_NIC", "Realtek PCIe GbE Family Controller", 0x44, 0x06, 0x06, -1, "A211", "A210", "A212")]
+        public void AffinitiesAreAssignedForTheProcessorCountAndDeletedOnYes(string id, string desc, int on8, int on6, int on4, int other, string done, string question, string failed)
         {
             int count = Environment.ProcessorCount;
-            byte mask = (byte)(count > 7 ? on8 : count == 6 ? on6 : count == 4 ? on4 : other);
+            int mask = count > 7 ? on8 : count == 6 ? on6 : count == 4 ? on4 : other;
             string cores = string.Join(", ", Enumerable.Range(0, 8).Where(bit => (mask >> bit & 1) == 1));
             RegistryKey policy = Device(id, desc, "Affinity Policy");
             Button button = form.Button_Basic_AssignInterruptAffinities;
             try
             {
+                if (mask < 0)
+                {
+                    Assert.Equal(new[] { Text(failed) }, form.Press(button, "OK"));
+                    Assert.Equal(0, policy.ValueCount);
+                    return;
+                }
                 Assert.Equal(new[] { Text(done) + cores }, form.Press(button, "OK"));
-                Assert.Equal(new object[] { new[] { mask }, 4 }, new[] { policy.GetValue("AssignmentSetOverride"), policy.GetValue("DevicePolicy") });
+                Assert.Equal(new object[] { new[] { (byte)mask }, 4 }, new[] { policy.GetValue("AssignmentSetOverride"), policy.GetValue("DevicePolicy") });
                 Assert.Equal(new[] { Text(question) }, form.Press(button, "Yes"));
                 Eventually(() => policy.ValueCount == 0, "the affinity values deleted");
             }

@@ -115,26 +115,30 @@ namespace Tests
         public void Ipv4ApplySendsTheCustomFieldsToNetsh()
         {
             var combo = form.Field<ComboBox>("Combobox_ConnectionName");
-            TextBox ip = form.Field<TextBox>("Textbox_IP"), dns = form.Field<TextBox>("Textbox_PrimaryDNS");
+            TextBox ip = form.Field<TextBox>("Textbox_IP"), dns = form.Field<TextBox>("Textbox_PrimaryDNS"), dns2 = form.Field<TextBox>("Textbox_SecondaryDNS");
             string name = null;
             form.Invoke(new Action(() =>
             {
                 form.Field<CheckBox>("Checkbox_CustomStaticIP").Checked = true;
                 form.Field<CheckBox>("Checkbox_CustomStaticPrimaryDNSServer").Checked = true;
+                form.Field<CheckBox>("Checkbox_CustomStaticSecondaryDNSServer").Checked = true;
             }));
-            Eventually(() => (bool)form.Invoke(new Func<bool>(() => ip.Enabled && dns.Enabled)), "the checked fields' boxes enabled");
+            Eventually(() => (bool)form.Invoke(new Func<bool>(() => ip.Enabled && dns.Enabled && dns2.Enabled)), "the checked fields' boxes enabled");
             form.Invoke(new Action(() =>
             {
                 ip.Text = "10.9.8.7";
                 dns.Text = "10.9.8.1";
+                dns2.Text = "10.9.8.2";
                 combo.SelectedIndex = combo.Items.Count - 1;
                 name = combo.Text;
             }));
+            // The servers the interface had before are replaced, not kept ahead of the new ones.
+            File.WriteAllText(Path.Combine("host-state", "netsh.txt"), name + "\taddress=\tmask=\tgateway=\tdns=10.0.0.53\n");
             Assert.Equal(new[] { L.A189 }, form.Press(form.Field<Button>("Button_Expert_IPv4_Apply"), "OK"));
             string[] lines = HostState("netsh.txt").Split('\n');
             string line = lines.Single(l => l.StartsWith(name + "\t"));
             Assert.Contains("\taddress=10.9.8.7\t", line);
-            Assert.Contains("\tdns=10.9.8.1", line);
+            Assert.EndsWith("\tdns=10.9.8.1,10.9.8.2", line);
             Assert.Contains("heuristics=disabled", lines);
         }
 
@@ -165,7 +169,7 @@ namespace Tests
         public void OptimiseNetworkRecordsTheGamesQosPolicy()
         {
             Assert.Equal(new[] { L.A336 }, Optimise("valorant.exe"));
-            Assert.Contains("Name=\"ATU2 valorant.exe\"\tNetworkProfile=All\tPrecedence=127\tAppPathNameMatchCondition=\"valorant.exe\"\tIPProtocolMatchCondition=Both\tDSCPAction=46",
+            Assert.Contains("Name=ATU2 valorant.exe\tNetworkProfile=All\tPrecedence=127\tAppPathNameMatchCondition=valorant.exe\tIPProtocolMatchCondition=Both\tDSCPAction=46",
                 HostState("netqos.txt").Split(new[] { Environment.NewLine }, StringSplitOptions.None));
             using (var nic = Hklm(Nic))
             {
@@ -181,8 +185,8 @@ namespace Tests
         public void OptimiseNetworkRefusesANameWithoutExe()
         {
             Assert.Equal(new[] { L.A376, L.A336 }, Optimise("cs2", "cs2.exe"));
-            Assert.Contains("AppPathNameMatchCondition=\"cs2.exe\"", HostState("netqos.txt"));
-            Assert.DoesNotContain("\"cs2\"", HostState("netqos.txt"));
+            Assert.Contains("AppPathNameMatchCondition=cs2.exe", HostState("netqos.txt"));
+            Assert.DoesNotContain("cs2\t", HostState("netqos.txt"));
         }
     }
 }

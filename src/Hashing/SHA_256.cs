@@ -16,8 +16,9 @@ namespace Auto_Tweaking_Utility_2.Hashing
         public static string CalculateFileHash(string file)
         {
             StringBuilder sb = new StringBuilder();
-            FileStream fs = File.OpenRead(file);
-            byte[] hash = sha256.ComputeHash(fs);
+            byte[] hash;
+            using (FileStream fs = File.OpenRead(file))
+                hash = sha256.ComputeHash(fs);
             foreach (var hashx in hash)
             {
                 sb.Append(hashx.ToString("x2"));

@@ -29,8 +29,8 @@ namespace Auto_Tweaking_Utility_2.Interrupts
         /// </summary>
         public static void Assign()
         {
-            // These locals are shared by all three device kinds and all devices. bit and
-            // multicores are reset before each use, but value is not.
+            // These locals are shared by all three device kinds and all devices. bit, multicores
+            // and value are reset before each use.
             StringBuilder bit = new StringBuilder();
             byte[] value = new byte[1];
             // Upper bound for the bit scan, matching the 32 bits of the uint mask.
@@ -54,8 +54,9 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                 foreach (var gpu in Resources.GPUS)
                                 {
                                     // The description is upper-cased before the test, so entries
-                                    // in Resources.GPUS must be upper case to ever match.
-                                    if (modelname.GetValue("DeviceDesc").ToString().ToUpper().Contains(gpu))
+                                    // in Resources.GPUS must be upper case to ever match. A USB
+                                    // controller of a graphics card maker is left to the USB test.
+                                    if (modelname.GetValue("DeviceDesc").ToString().ToUpper().Contains(gpu) && !modelname.GetValue("DeviceDesc").ToString().ToUpper().Contains("USB"))
                                     {
                                         // Every step checks the subkey name first, because
                                         // OpenSubKey returns null for a missing key and the next
@@ -70,9 +71,8 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                 {
                                                     var getaffpol = getintmng.OpenSubKey("Affinity Policy", true);
                                                     // Mask per processor count: 8 or more gives 0x10, 6
-                                                    // gives 0x10 and 4 gives 0x08. Any other count
-                                                    // leaves value as it was: the initial one-byte zero,
-                                                    // or the mask chosen for an earlier device.
+                                                    // gives 0x10 and 4 gives 0x08. Any other count has no
+                                                    // mask, so nothing is written and A206 is shown.
                                                     if (Environment.ProcessorCount > 7)
                                                     {
                                                         value = new byte[] { 0x10 };
@@ -88,6 +88,7 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                                 value = new byte[] { 0x10 };
                                                                 break;
                                                             default:
+                                                                value = null;
                                                                 break;
                                                         }
                                                     }
@@ -100,6 +101,10 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                         {
                                                             Auto_Tweaking_Utility_2.Windows.OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
                                                         }
+                                                    }
+                                                    else if (value == null)
+                                                    {
+                                                        MessageBox.Show(Language.Language.A206, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                                     }
                                                     else
                                                     {
@@ -156,8 +161,8 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                         }
                                     }
                                 }
-                                // Tested separately from the GPU loop, so a description that
-                                // matches both is handled twice.
+                                // Tested separately from the GPU loop, which skips USB
+                                // descriptions, so a device is handled once.
                                 if (modelname.GetValue("DeviceDesc").ToString().ToUpper().Contains("USB"))
                                 {
                                     if (modelname.GetSubKeyNames().Contains("Device Parameters", StringComparer.OrdinalIgnoreCase))
@@ -234,7 +239,7 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                     var getaffpol = getintmng.OpenSubKey("Affinity Policy", true);
                                                     // 8 or more processors gives 0x44 (processors 2 and
                                                     // 6). 4 or 6 gives 0x06 (processors 1 and 2). Other
-                                                    // counts reuse the previous value.
+                                                    // counts have no mask, so A212 is shown instead.
                                                     if (Environment.ProcessorCount > 7)
                                                     {
                                                         value = new byte[] { 0x44 };
@@ -250,6 +255,7 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                                 value = new byte[] { 0x06 };
                                                                 break;
                                                             default:
+                                                                value = null;
                                                                 break;
                                                         }
                                                     }
@@ -259,6 +265,10 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                         {
                                                             Auto_Tweaking_Utility_2.Windows.OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
                                                         }
+                                                    }
+                                                    else if (value == null)
+                                                    {
+                                                        MessageBox.Show(Language.Language.A212, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                                     }
                                                     else
                                                     {

@@ -104,12 +104,13 @@ namespace Auto_Tweaking_Utility_2.Network
                 Resources.p.WaitForExit();
 
                 Resources.p.StartInfo.FileName = @"netsh.exe";
-                Resources.p.StartInfo.Arguments = "interface ip add dns \"" + connection + "\"" + " " + dns1;
+                // set replaces the servers the interface had, so dns1 comes first and alone.
+                Resources.p.StartInfo.Arguments = "interface ip set dns \"" + connection + "\"" + " static " + dns1;
                 Resources.p.Start();
                 Resources.p.WaitForExit();
 
                 Resources.p.StartInfo.FileName = @"netsh.exe";
-                // index=2 places this server second, after the dns1 server added just before. The
+                // index=2 places this server second, after the dns1 server set just before. The
                 // order of these two calls matters.
                 Resources.p.StartInfo.Arguments = "interface ip add dns \"" + connection + "\"" + " " + dns2 + " index=2";
                 Resources.p.Start();

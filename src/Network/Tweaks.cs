@@ -244,14 +244,14 @@ namespace Auto_Tweaking_Utility_2.Network
                 if (Resources.gameexe != "null")
                 {
                     // DSCP 46 marks the game's traffic as expedited forwarding. The name and path
-                    // are wrapped in literal quote characters. Running this twice for the same
-                    // game tries to create a policy with the same name again.
+                    // are passed as they are, with no quote characters. Running this twice for the
+                    // same game tries to create a policy with the same name again.
                     PowerShell.Create()
                     .AddCommand("New-NetQoSPolicy")
-                    .AddParameter("Name", $@"""ATU2 {Resources.gameexe}""")
+                    .AddParameter("Name", $"ATU2 {Resources.gameexe}")
                     .AddParameter("NetworkProfile", "All")
                     .AddParameter("Precedence", "127")
-                    .AddParameter("AppPathNameMatchCondition", $@"""{Resources.gameexe}""")
+                    .AddParameter("AppPathNameMatchCondition", Resources.gameexe)
                     .AddParameter("IPProtocolMatchCondition", "Both")
                     .AddParameter("DSCPAction", "46")
                     .Invoke();
