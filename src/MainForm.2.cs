@@ -123,6 +123,9 @@ namespace Auto_Tweaking_Utility_2
                 // example, bytes {48, 0} become "30-00" and then "3000". A missing value would
                 // make the cast yield null, and BitConverter.ToString then throws. The code
                 // therefore relies on SetValue having left a binary Main3D value in place.
+                // SetValue returns null when no Radeon adapter has been found.
+                if (regKeyAmdDx9OptFlags == null)
+                    return;
                 switch (BitConverter.ToString((byte[])regKeyAmdDx9OptFlags.GetValue("Main3D")).Replace("-", ""))
                 {
                     // Only the two listed byte patterns update Main3D_DEF. Any other stored
@@ -195,6 +198,9 @@ namespace Auto_Tweaking_Utility_2
                 // Same hex matching as for Main3D. For example, bytes {50, 0} become "3200". The
                 // Tessellation value is then written to match whatever Tessellation_OPTION holds
                 // after SetValue.
+                // SetValue returns null when no Radeon adapter has been found.
+                if (regKeyAmdDx9OptFlags == null)
+                    return;
                 switch (BitConverter.ToString((byte[])regKeyAmdDx9OptFlags.GetValue("Tessellation_OPTION")).Replace("-", ""))
                 {
                     // The Tessellation write depends on the option value read back, not on which
