@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System;
 using System.Windows.Forms;
-using Auto_Tweaking_Utility_2;
 using Auto_Tweaking_Utility_2.Windows;
 using Auto_Tweaking_Utility_2.Language;
 
@@ -34,7 +33,7 @@ namespace Auto_Tweaking_Utility_2.Interrupts
             StringBuilder bit = new StringBuilder();
             byte[] value = new byte[1];
             // Upper bound for the bit scan, matching the 32 bits of the uint mask.
-            int x = 32;
+            int maskbits = 32;
             bool multicores = false;
             uint source = 0;
             string cores = "";
@@ -99,7 +98,7 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                     {
                                                         if (MessageBox.Show(Language.Language.A203, Language.Language.A204, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                         {
-                                                            Auto_Tweaking_Utility_2.Windows.OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
+                                                            OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
                                                         }
                                                     }
                                                     else if (value == null)
@@ -128,12 +127,12 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                         // more than one bit is set, each number is followed
                                                         // by ", ", and the trailing pair is trimmed below.
                                                         // For example 0x06 gives "1, 2", and 0x10 gives "4".
-                                                        for (int i11 = 0; i11 < x; i11++)
+                                                        for (int processor = 0; processor < maskbits; processor++)
                                                         {
-                                                            if (bitatindex(source, i11))
+                                                            if (bitatindex(source, processor))
                                                             {
-                                                                bit.Append(i11);
-                                                                if (i11 + 1 < x & index > 1)
+                                                                bit.Append(processor);
+                                                                if (processor + 1 < maskbits & index > 1)
                                                                 {
                                                                     bit.Append(',');
                                                                     bit.Append(' ');
@@ -182,7 +181,7 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                 {
                                                     if (MessageBox.Show(Language.Language.A207, Language.Language.A204, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                     {
-                                                        Auto_Tweaking_Utility_2.Windows.OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
+                                                        OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
                                                     }
                                                 }
                                                 else
@@ -193,12 +192,12 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                     string bitstring = new string('0', Environment.ProcessorCount - Convert.ToString(intvalue, 2).Length) + Convert.ToString(intvalue, 2);
                                                     source = Convert.ToUInt32(bitstring, 2);
                                                     int index = bitstring.Split('1').Length - 1;
-                                                    for (int i12 = 0; i12 < x; i12++)
+                                                    for (int processor = 0; processor < maskbits; processor++)
                                                     {
-                                                        if (bitatindex(source, i12))
+                                                        if (bitatindex(source, processor))
                                                         {
-                                                            bit.Append(i12);
-                                                            if (i12 + 1 < x & index > 1)
+                                                            bit.Append(processor);
+                                                            if (processor + 1 < maskbits & index > 1)
                                                             {
                                                                 bit.Append(',');
                                                                 bit.Append(' ');
@@ -263,7 +262,7 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                     {
                                                         if (MessageBox.Show(Language.Language.A210, Language.Language.A204, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                                         {
-                                                            Auto_Tweaking_Utility_2.Windows.OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
+                                                            OS.DeleteRegValues(new string[] { "AssignmentSetOverride", "DevicePolicy" }, getaffpol);
                                                         }
                                                     }
                                                     else if (value == null)
@@ -278,12 +277,12 @@ namespace Auto_Tweaking_Utility_2.Interrupts
                                                         string bitstring = new string('0', Environment.ProcessorCount - Convert.ToString(intvalue, 2).Length) + Convert.ToString(intvalue, 2);
                                                         source = Convert.ToUInt32(bitstring, 2);
                                                         int index = bitstring.Split('1').Length - 1;
-                                                        for (int i13 = 0; i13 < x; i13++)
+                                                        for (int processor = 0; processor < maskbits; processor++)
                                                         {
-                                                            if (bitatindex(source, i13))
+                                                            if (bitatindex(source, processor))
                                                             {
-                                                                bit.Append(i13);
-                                                                if (i13 + 1 < x & index > 1)
+                                                                bit.Append(processor);
+                                                                if (processor + 1 < maskbits & index > 1)
                                                                 {
                                                                     bit.Append(',');
                                                                     bit.Append(' ');
