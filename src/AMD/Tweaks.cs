@@ -63,7 +63,7 @@ namespace Auto_Tweaking_Utility_2.AMD
                                            string defaultvalue, byte[] bdefaultvalue,
                                            string setvalue, RegistryValueKind rvk,
                                            bool umd,
-                                           string string1, string string2, string string3, string string4)
+                                           string question, string questioncaption, string success, string failure)
         {
             // For a binary value, setvalue must be given in GetValue's dashless hex form for the
             // comparison to match.
@@ -110,7 +110,7 @@ namespace Auto_Tweaking_Utility_2.AMD
                             {
                                 if (tempvalue == setvalue)
                                 {
-                                    if (MessageBox.Show(string1, string2, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                                    if (MessageBox.Show(question, questioncaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
 
                                         // The binary kind selects between the byte[] arguments and
@@ -184,7 +184,7 @@ namespace Auto_Tweaking_Utility_2.AMD
                                         if (valuename4 != "")
                                         { key.SetValue(valuename4, value, rvk); }
                                     }
-                                    MessageBox.Show(string3, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    MessageBox.Show(success, Language.Language.A091, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                                     return key;
                                 }
@@ -192,7 +192,7 @@ namespace Auto_Tweaking_Utility_2.AMD
                             catch
                             {
 
-                                MessageBox.Show(string4, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show(failure, Language.Language.A092, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return key;
                             }
                         }
