@@ -108,8 +108,16 @@ namespace Tests
         {
             Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox") && f.Visible), "a message box to answer " + with);
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-            box.Invoke(new Action(() => box.Controls.OfType<Button>().First(b => b.Text == with).PerformClick()));
-            WaitFor(() => box.Visible ? null : box, "the message box to close");
+            // A box that has only just opened can let a click pass unheeded, so the click is
+            // repeated, a second apart, until the box closes.
+            for (int click = 0; click < 30 && box.Visible; click++)
+            {
+                box.Invoke(new Action(() => { if (box.Visible) box.Controls.OfType<Button>().First(b => b.Text == with).PerformClick(); }));
+                for (int wait = 0; wait < 20 && box.Visible; wait++)
+                    Thread.Sleep(50);
+            }
+            if (box.Visible)
+                throw new TimeoutException("Waited in vain for the message box to close");
             return text;
         }
 
